@@ -6,8 +6,8 @@ namespace WpfApplication1 {
     public partial class MainWindow : System.Windows.Window {
         
         /// <summary>
-        /// Refresh always shows the same five values, because the resource dictionary hands back
-        /// one shared ViewModel.
+        /// Refresh shows new values each time, because the resource is not shared: every lookup
+        /// of "ViewModel" creates a new ViewModel.
         /// </summary>
         public MainWindow() {
             InitializeComponent();
