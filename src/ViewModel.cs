@@ -7,14 +7,14 @@ namespace WpfApplication1 {
     
     public class ViewModel : ViewModelBase {
         
-        private System.Collections.Generic.List<int> data;
+        private List<int> data;
         
         private SeriesDefinition definition;
 
         /// <summary>
         /// Millisecond is 0 to 999, so there are at most 1000 distinct sequences.
         /// </summary>
-        private System.Random rand = new Random(DateTime.Now.Millisecond);
+        private Random rand = new Random(DateTime.Now.Millisecond);
         
         public ViewModel() {
             this.Definition = new SplineSeriesDefinition();
@@ -34,7 +34,7 @@ namespace WpfApplication1 {
                 return this.definition;
             }
             set {
-                if ((this.definition != value)) {
+                if (this.definition != value) {
                     this.definition = value;
                     this.OnPropertyChanged("Definition");
                 }
